@@ -1,0 +1,8 @@
+using System.Windows.Controls;
+
+namespace NGSolutionGlobals
+{
+    public class NGCustomTabControl : TabControl
+    {
+    }
+}

@@ -1,0 +1,31 @@
+namespace NGSolutionGlobals
+{
+    /// <summary>
+    /// This class encapsulates the global settings of the UDI parsing
+    /// </summary>
+    public class UDIGlobalSettings
+    {
+        #region PUBLIC PROPERTIES
+        public UDISessionTimeout SessionTimeOut { get; }
+        public UDIPrioritizationTime PrioritizationTime { get; }
+        public UDIFieldFormat FieldFormat { get; }     
+        public UDIHyperLinkSettings HyperLinkSetting { get; }
+        public UDIDiscardBarcodes DiscardBarcodes { get; }
+        #endregion PUBLIC PROPERTIES
+
+        #region CONSTRUCTOR
+        /// <summary>
+        /// UDIGlobalSettings Contstructor
+        /// </summary>
+        public UDIGlobalSettings(UDISessionTimeout sessionTimeout, UDIPrioritizationTime prioritizationTime, UDIFieldFormat fieldFormat, 
+            UDIHyperLinkSettings hyperLinkSelection, UDIDiscardBarcodes discardBarcodes)
+        {
+            SessionTimeOut = sessionTimeout;
+            PrioritizationTime = prioritizationTime;
+            FieldFormat = fieldFormat;
+            HyperLinkSetting = hyperLinkSelection;
+            DiscardBarcodes = discardBarcodes;
+        }
+        #endregion CONSTRUCTOR
+    }
+}
