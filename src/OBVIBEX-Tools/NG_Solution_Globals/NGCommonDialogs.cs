@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Windows.Interop;
 using Microsoft.Win32;
 using NGSolutionGlobals.Properties;
+using NGVendor;
 using System.Management;
 
 namespace NGSolutionGlobals

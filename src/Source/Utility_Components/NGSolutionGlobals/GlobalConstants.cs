@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using NGSolutionGlobals.Properties;
+using NGVendor;
 
 namespace NGSolutionGlobals
 {
