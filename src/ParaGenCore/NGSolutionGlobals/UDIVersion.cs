@@ -1,0 +1,9 @@
+namespace NGSolutionGlobals
+{
+    /// <summary>
+    /// Version information of the UDI parsing data
+    /// </summary>
+    public class UDIVersion
+    {
+    }
+}
