@@ -582,7 +582,8 @@ namespace NGSolutionGlobals
             /// Barcode data is formatted using drivers license.
             /// </summary>
             DL_PARSING,
-            DL_BASIC
+            DL_BASIC,
+            NONE
         }
 
         public enum ModifyDataMode
@@ -2693,6 +2694,7 @@ namespace NGSolutionGlobals
         /// </summary>
         public enum FirmwareDownloadCapabilities
         {
+            NONE,
             AUTO,
             NO_FIRMWARE,
             DRIVER_NOT_SUPPORTED,
@@ -2776,7 +2778,7 @@ namespace NGSolutionGlobals
             /// <summary>
             /// File stored at removable flash drive
             /// </summary>
-            FLASH_DRIVE
+            FLASHDRIVE
         }
 
         public enum SFDRuleStates
