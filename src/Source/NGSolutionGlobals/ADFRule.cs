@@ -824,6 +824,7 @@ namespace NGSolutionGlobals
             {
                 ReturnRule._ADFActions.Add(ltemp_Action.Clone());
             }
+            ReturnRule._ADFRuleSet = this._ADFRuleSet;
             ReturnRule._ActionMemoryUtilized = this._ActionMemoryUtilized;
             ReturnRule._ActionMemoryUtilizedPercentage = this._ActionMemoryUtilizedPercentage;
             ReturnRule._BarcodeLength = this._BarcodeLength;
