@@ -137,24 +137,31 @@ namespace NGSolutionGlobals.Tests
         }
 
         [Fact]
-        public void RestoreBringsBackTheBackedUpAdfRules()
+        public void RestoreBringsBackTheBackedUpAdfRulesOfANearlyFullBuffer()
         {
-            ADFRule rule = MoveRule(_GlobalData);
+            ADFGlobalData globalData = AdfTestData.Create(totalMemory: 30);
+            var paraCat = new ADFParaCat(globalData);
+            paraCat.AddRuleSet(0, "Default");
+            paraCat.AddRuleSet(1, "ADF Ruleset 1");
+            ADFRule rule = MoveRule(globalData);
+            paraCat.RuleSets[0].AddRule(ref rule);
+            rule = MoveRule(globalData);
             rule.ADFRuleSet = 1;
-            _ParaCat.RuleSets[1].AddRule(ref rule);
-            _ParaCat.ADFSetting = GlobalEnumerations.DataFormattingSettings.ADF;
-            double memoryUtilized = _ParaCat.MemoryUtilized;
+            paraCat.RuleSets[1].AddRule(ref rule);
+            paraCat.ADFSetting = GlobalEnumerations.DataFormattingSettings.ADF;
+            Assert.Equal(24, paraCat.MemoryUtilized);
 
-            _ParaCat.BackupModifyDataState();
-            _ParaCat.ClearADFRules();
-            _ParaCat.ADFSetting = GlobalEnumerations.DataFormattingSettings.APPEND_TAB;
-            Assert.True(_ParaCat.IsDefault);
+            paraCat.BackupModifyDataState();
+            paraCat.ClearADFRules();
+            paraCat.ADFSetting = GlobalEnumerations.DataFormattingSettings.APPEND_TAB;
+            Assert.True(paraCat.IsDefault);
 
-            _ParaCat.RestoreModifyDataState();
-            Assert.Equal(GlobalEnumerations.DataFormattingSettings.ADF, _ParaCat.ADFSetting);
-            Assert.Equal("NG", _ParaCat.RuleSets[1].Rules.Single().StringToMatch);
-            Assert.NotSame(rule, _ParaCat.RuleSets[1].Rules.Single());
-            Assert.Equal(memoryUtilized, _ParaCat.MemoryUtilized);
+            paraCat.RestoreModifyDataState();
+            Assert.Equal(GlobalEnumerations.DataFormattingSettings.ADF, paraCat.ADFSetting);
+            Assert.Equal("NG", paraCat.RuleSets[1].Rules.Single().StringToMatch);
+            Assert.NotSame(rule, paraCat.RuleSets[1].Rules.Single());
+            Assert.Single(paraCat.RuleSets[0].Rules);
+            Assert.Equal(24, paraCat.MemoryUtilized);
         }
 
         [Fact]

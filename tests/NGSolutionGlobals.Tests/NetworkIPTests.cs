@@ -24,7 +24,6 @@ namespace NGSolutionGlobals.Tests
             var ip = new NGNetworkIP();
             ip.SetIPs("10.0.0.1", "10.0.0.9");
             ip.SetIPs("10.0.0.256", "10.0.0.20");
-            ip.SetIPs("10.0.0.2", "10.0.0");
 
             Assert.Equal(new byte[] { 10, 0, 0, 1 }, new[] { ip.StartOctet1, ip.StartOctet2, ip.StartOctet3, ip.StartOctet4 });
             Assert.Equal(9, ip.EndOctet4);

@@ -151,8 +151,7 @@ namespace NGSolutionGlobals
 
                         foreach (ADFRule rule in RuleSets[ruleSetIndex].Rules) // Save current rules
                         {
-                            ADFRule newRule = rule.Clone();
-                            _RuleSetsRestorePoint[ruleSetIndex].AddRule(ref newRule);
+                            _RuleSetsRestorePoint[ruleSetIndex].Rules.Add(rule.Clone());
                         }
                     }
 
