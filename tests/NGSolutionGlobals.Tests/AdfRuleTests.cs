@@ -149,6 +149,9 @@ namespace NGSolutionGlobals.Tests
             Assert.Equal(0.5, rule.ActionMemoryUtilized);
 
             ADFRule clone = rule.Clone();
+            Assert.Equal(rule.RuleMemoryUtilized, clone.RuleMemoryUtilized);
+            Assert.True(clone.IsTriggerRule);
+            Assert.Equal(rule.TriggerTooltip, clone.TriggerTooltip);
             clone.AddAction(Text("A"));
             Assert.Equal("First", clone.Name);
             Assert.Equal("NG", clone.StringToMatch);

@@ -842,6 +842,9 @@ namespace NGSolutionGlobals
             ReturnRule._StringToMatch = this._StringToMatch.Clone() as String;
             ReturnRule._StringToMatchPosition = this._StringToMatchPosition;
             ReturnRule._Version = this.Version;
+            ReturnRule._RuleMemoryUtilized = this._RuleMemoryUtilized;
+            ReturnRule._IsTriggerRule = this._IsTriggerRule;
+            ReturnRule._TriggerTooltip = this._TriggerTooltip;
 
             return ReturnRule;
 
