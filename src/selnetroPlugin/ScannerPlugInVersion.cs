@@ -285,7 +285,7 @@ namespace NGSolutionGlobals
                     }
                     catch (Exception)
                     {
-                        this._FirmwareDownloadCapability = GlobalEnumerations.FirmwareDownloadCapabilities.AUTO;
+                        this._FirmwareDownloadCapability = GlobalEnumerations.FirmwareDownloadCapabilities.NO_FIRMWARE;
                         return GlobalEnumerations.FirmwareDownloadCapabilities.NO_FIRMWARE;
                     }
                 }
@@ -736,7 +736,7 @@ namespace NGSolutionGlobals
                     {
                         if (this.FirmwareVersion.Length == 2)
                         {
-                            verNum = 256 ^ 128 - ((this.FirmwareVersion.Substring(0, 1)).ToCharArray()[0] - 1) + (128 - (this.FirmwareVersion.Substring(1, 1)).ToCharArray()[0]);
+                            verNum = 256 * (128 - ((this.FirmwareVersion.Substring(0, 1)).ToCharArray()[0] - 1)) + (128 - (this.FirmwareVersion.Substring(1, 1)).ToCharArray()[0]);
                         }
                         else
                         {
@@ -869,12 +869,17 @@ namespace NGSolutionGlobals
 
         public static bool operator == (ScannerPlugInVersion leftSPV, ScannerPlugInVersion rightSPV)
         {
+            if (ReferenceEquals(leftSPV, null))
+            {
+                return ReferenceEquals(rightSPV, null);
+            }
+
             return (leftSPV.CompareTo(rightSPV) == 0);
         }
 
         public static bool operator != (ScannerPlugInVersion leftSPV, ScannerPlugInVersion rightSPV)
         {
-            return (leftSPV.CompareTo(rightSPV) != 0);
+            return !(leftSPV == rightSPV);
         }
 
         public static bool operator < (ScannerPlugInVersion leftSPV, ScannerPlugInVersion rightSPV)

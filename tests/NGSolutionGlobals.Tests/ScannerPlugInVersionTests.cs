@@ -44,6 +44,11 @@ namespace NGSolutionGlobals.Tests
             Assert.True(standard12.Equals(Version("4308", GlobalEnumerations.NGPluginTypes.STANDARD, "12")));
             Assert.False(standard12.Equals(beta));
             Assert.Equal(1, standard12.CompareTo(null));
+
+            ScannerPlugInVersion none = null;
+            Assert.True(none == null);
+            Assert.False(none != null);
+            Assert.True(standard12 != none);
         }
 
         [Fact]
@@ -55,6 +60,10 @@ namespace NGSolutionGlobals.Tests
             var keys = new[] { Version("4308", GlobalEnumerations.NGPluginTypes.CUSTOM, "20"), standard12,
                 Version("4308", GlobalEnumerations.NGPluginTypes.STANDARD, "3") }.Select(v => v.Key).ToList();
             Assert.Equal(new[] { keys[1], keys[2], keys[0] }, keys.OrderBy(k => k, System.StringComparer.Ordinal));
+
+            string olderBeta = Version("4308", GlobalEnumerations.NGPluginTypes.BETA, "1", "NBRPUCAB").Key;
+            string newerBeta = Version("4308", GlobalEnumerations.NGPluginTypes.BETA, "1", "NBRPUCBA").Key;
+            Assert.True(string.CompareOrdinal(newerBeta, olderBeta) < 0);
         }
 
         [Fact]
@@ -111,6 +120,11 @@ namespace NGSolutionGlobals.Tests
             ScannerPlugInVersion withoutFile = WithProgramming("SCN-FW-DWLD");
             withoutFile.FilePaths.Clear();
             Assert.Equal(GlobalEnumerations.FirmwareDownloadCapabilities.NO_FIRMWARE, withoutFile.FirmwareDownloadCapability);
+
+            ScannerPlugInVersion withoutProgramming = Version("4308", GlobalEnumerations.NGPluginTypes.STANDARD, "1");
+            withoutProgramming.FilePaths[GlobalEnumerations.ScannerPluginFileTypes.FIRMWARE] = "firmware.dat";
+            Assert.Equal(GlobalEnumerations.FirmwareDownloadCapabilities.NO_FIRMWARE, withoutProgramming.FirmwareDownloadCapability);
+            Assert.Equal(GlobalEnumerations.FirmwareDownloadCapabilities.NO_FIRMWARE, withoutProgramming.FirmwareDownloadCapability);
         }
 
         [Fact]
