@@ -440,6 +440,11 @@ namespace NGSolutionGlobals
                 item.ResetUdiStandard();
             }
 
+            if (SelectedParsingStandardIndex != -1)
+            {
+                OutputFields = new ObservableCollection<UDIParsingField>(SelectedParsingStandard.DataSet);
+            }
+
             if (UDISetting != GlobalEnumerations.DataFormattingSettings.NONE)
             {
                 RefreshMemory();
@@ -449,6 +454,8 @@ namespace NGSolutionGlobals
             PrioritizationTime = globalData.GlobalSettings.PrioritizationTime.DefaultValue;
             IncludeParanthesisInAI = false;
             IncludeNumberInAI = false;
+            ReplaceDecimalPointsValue = globalData.GlobalSettings.FieldFormat.DecimalPointDefaultValue;
+            DiscardBarcodesNotMatchingWithUdiRuleValue = globalData.GlobalSettings.DiscardBarcodes.DiscardBarcodesDefaultValue;
             IsResetToDefault?.Invoke(this, EventArgs.Empty);
         }
         #endregion RESET METHODS
