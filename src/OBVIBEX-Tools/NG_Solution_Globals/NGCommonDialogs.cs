@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows;
 using System.Windows.Forms;
@@ -558,17 +559,15 @@ namespace NGSolutionGlobals
 		/// <returns></returns>
 		public static string[] getLogicalUsbDisks()
 		{
-			int i = 0;
 			try
 			{
-				string[] drive;
+				var drive = new List<string>();
 				/* Queries the Disk Drive WMI class and retrieves objects whose InterfaceType is USB*/
 				ManagementObjectCollection collection;
 				using (var query = new ManagementObjectSearcher("SELECT Caption, DeviceID FROM Win32_DiskDrive WHERE InterfaceType='USB'"))
 				{
 					collection = query.Get();
 				}
-				drive = new string[collection.Count];
 				/*Iterates through the collection variable containing the list of diskdrive objects matchin InterfaceType=USB*/
 				foreach (var item in collection)
 				{
@@ -592,12 +591,11 @@ namespace NGSolutionGlobals
 						/*Iterate ManagementCollection variables to retrieve the caption property from Win32_LogicalDisk object*/
 						foreach (var dLogical in collection2)
 						{
-							drive[i] = dLogical["CAPTION"].ToString();
-							i++;
+							drive.Add(dLogical["CAPTION"].ToString());
 						}
 					}
 				}
-				return drive;
+				return drive.ToArray();
 			}
 			catch (Exception)
 			{
