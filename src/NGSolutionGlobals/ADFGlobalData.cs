@@ -27,7 +27,7 @@ namespace NGSolutionGlobals
 
         private string _AppendATabADFBuffer = "";
         private string _AppendAnEnterADFBuffer = "";
-        private double _TotalADFMemoryLeft = 2147483647;
+        private double _TotalADFMemoryLeft = int.MaxValue;
         public ADFGlobalData()
         {
             InitSpecialCharacterGroup();

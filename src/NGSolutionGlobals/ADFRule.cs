@@ -97,7 +97,7 @@ namespace NGSolutionGlobals
             {
                 foreach (ADFAction ltemp_Action in this.GlobalData.ActionLibrary.ActionListUngrouped)
                 {
-                    if (ltemp_Action.ADFValue == 224)
+                    if (ltemp_Action.ADFValue == GlobalConstants.ADF_ACTION_DEFAULT)
                     {
                         this.AddAction(ltemp_Action.Clone());
                         break;
@@ -745,7 +745,7 @@ namespace NGSolutionGlobals
             if (!string.IsNullOrEmpty(this.StringToMatch))
             {
                 if (this.SelectedBarcodes.Count == 0 || this.SelectedBarcodes.Contains
-                      (this.GlobalData.BarcodeTypes.Values.First(s => s.Name == "Code 128")))
+                      (this.GlobalData.BarcodeTypes.Values.First(s => s.Name == GlobalConstants.TRIGGER_CONDITION_SYMBOLOGY)))
                 {
                     if (this.BarcodeLength == 0 || this.BarcodeLength == this.StringToMatch.Length)
                     {
