@@ -685,7 +685,7 @@ namespace NGSolutionGlobals
                     }
                     else
                     {
-                        escapedString += SpecialKeyMap()[(int)c + 100];
+                        escapedString += SpecialKeyMap()[c + 100];
                     }
                 }
             }
@@ -699,7 +699,7 @@ namespace NGSolutionGlobals
                     }
                     else 
                     {
-                        escapedString += SpecialKeyMap()[(int)c + 100];
+                        escapedString += SpecialKeyMap()[c + 100];
                     }
                 }
             }

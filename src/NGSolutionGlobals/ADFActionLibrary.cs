@@ -28,9 +28,7 @@ namespace NGSolutionGlobals
           {
             if(!_ActionsGroups.ContainsKey(GroupID))
             {
-              ADFActionGroup actionGroup = new ADFActionGroup(GroupID, GroupName, LanguageID);
-              _ActionsGroups.Add(GroupID, actionGroup);
-              actionGroup = null;
+              _ActionsGroups.Add(GroupID, new ADFActionGroup(GroupID, GroupName, LanguageID));
             }
             Action.GroupName = GroupName;
             _ActionsGroups[GroupID].ADFActions.Add(Action);

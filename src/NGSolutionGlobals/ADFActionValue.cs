@@ -30,7 +30,7 @@ namespace NGSolutionGlobals
 
         public override string ToString()
         {
-            return LocaleDictionary.GetLocaleText(_Caption,_CaptionTextID).ToString();
+            return LocaleDictionary.GetLocaleText(_Caption,_CaptionTextID);
         }
 
         #region Get Methods

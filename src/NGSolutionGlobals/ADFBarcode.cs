@@ -22,7 +22,7 @@ namespace NGSolutionGlobals
         }
         public override string ToString()
         {
-            return LocaleDictionary.GetLocaleText(Name, CodeTypeTextID).ToString();
+            return LocaleDictionary.GetLocaleText(Name, CodeTypeTextID);
         }
       #region Getter and Setter
 /// <summary>

@@ -135,7 +135,6 @@ namespace NGSolutionGlobals
             this._ADFActions[Index] = UpdatedRule;
             this.ActionMemoryUtilized += MemoryChange;
 
-            Action = null;
             return GlobalEnumerations.ADFReturnCodes.SUCCESS;
         }
 
@@ -307,9 +306,9 @@ namespace NGSolutionGlobals
                 return GlobalEnumerations.ADFReturnCodes.SUCCESS;   // already equal...no change
             }
 
-            if (MatchString.ToString().Length > this._Globaldata.StringToMatchMaxLen)
+            if (MatchString.Length > this._Globaldata.StringToMatchMaxLen)
             {
-                MatchString = MatchString.ToString().Substring(0, this._Globaldata.StringToMatchMaxLen);    //make sure we're not too long
+                MatchString = MatchString.Substring(0, this._Globaldata.StringToMatchMaxLen);    //make sure we're not too long
             }
 
             if (MatchString == "")
@@ -656,7 +655,7 @@ namespace NGSolutionGlobals
             get { return this._SelectedBarcodes; }
             set
             {
-                double diff = (double)value.Count * 1.5 - (double)this._SelectedBarcodes.Count * 1.5;
+                double diff = value.Count * 1.5 - this._SelectedBarcodes.Count * 1.5;
                 this._SelectedBarcodes = value;
                 this._CheckForTriggerCondition();
                 this.CriteriaMemoryUtilized += diff;
@@ -670,7 +669,7 @@ namespace NGSolutionGlobals
         /// <returns></returns>
         public GlobalEnumerations.ADFReturnCodes SetSelectedBarcodes(List<ADFBarcode> BarcodeList)
         {
-            double diffInCriteria = (double)BarcodeList.Count * 1.5 - (double)this._SelectedBarcodes.Count * 1.5;
+            double diffInCriteria = BarcodeList.Count * 1.5 - this._SelectedBarcodes.Count * 1.5;
             if (this.CriteriaMemoryUtilized + diffInCriteria > this.CriteriaMemory)
             {
                 return GlobalEnumerations.ADFReturnCodes.CRITERIA_MEMORY_EXCEED;
@@ -832,14 +831,14 @@ namespace NGSolutionGlobals
             ReturnRule._CodeLengthSelection = this._CodeLengthSelection;
             ReturnRule._CriteriaMemoryUtilized = this._CriteriaMemoryUtilized;
             ReturnRule._CriteriaMemoryUtilizedPercentage = this._CriteriaMemoryUtilizedPercentage;
-            ReturnRule._Name = this._Name.Clone() as String;
+            ReturnRule._Name = this._Name;
             ReturnRule._IsSavedToLibrary = this._IsSavedToLibrary;
             foreach (ADFBarcode ltemp_Barcode in this._SelectedBarcodes)
             {
                 ReturnRule._SelectedBarcodes.Add(ltemp_Barcode);
             }
             ReturnRule._StringAtPositionOption = this._StringAtPositionOption;
-            ReturnRule._StringToMatch = this._StringToMatch.Clone() as String;
+            ReturnRule._StringToMatch = this._StringToMatch;
             ReturnRule._StringToMatchPosition = this._StringToMatchPosition;
             ReturnRule._Version = this.Version;
             ReturnRule._RuleMemoryUtilized = this._RuleMemoryUtilized;
@@ -855,7 +854,7 @@ namespace NGSolutionGlobals
         /// </summary>
         internal void RefreshMemory()
         {
-            this.CriteriaMemoryUtilized = (double)this._SelectedBarcodes.Count * 1.5;
+            this.CriteriaMemoryUtilized = this._SelectedBarcodes.Count * 1.5;
             if (this.StringToMatch != "")
             {
                 this.CriteriaMemoryUtilized += (this.StringToMatch.Length + 2.5);

@@ -186,7 +186,6 @@ namespace NGSolutionGlobals
                     if (successfulAdd && tempActionHolder != null)
                     {
                         ADFRuleReference.AddAction(tempActionHolder);
-                        tempActionHolder = null;
                     }
                     else
                     {

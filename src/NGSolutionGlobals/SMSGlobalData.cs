@@ -40,9 +40,7 @@ namespace NGSolutionGlobals
                     resString = node.Attributes["text"].Value;
                 }
 
-                ParameterValue value = new ParameterValue(resString, node.Attributes["textid"].Value, node.Attributes["name"].Value);
-                this.executionModes.Add(value);
-                value = null;
+                this.executionModes.Add(new ParameterValue(resString, node.Attributes["textid"].Value, node.Attributes["name"].Value));
             }
 
             foreach (XmlNode node in dataDictionary.SelectNodes("//variables/variable[@name='LogMethod']/values/value"))
@@ -61,16 +59,12 @@ namespace NGSolutionGlobals
                     resString = node.Attributes["text"].Value;
                 }
 
-                ParameterValue value = new ParameterValue(resString, node.Attributes["textid"].Value, node.Attributes["name"].Value);
-                this.logMethods.Add(value);
-                value = null;                
+                this.logMethods.Add(new ParameterValue(resString, node.Attributes["textid"].Value, node.Attributes["name"].Value));
             }
 
             foreach (XmlNode node in dataDictionary.SelectNodes("//variables/variable[@name='BestManagementModeOrder']/values/value"))
             {
-                ParameterValue value = new ParameterValue(node.Attributes["text"].Value, node.Attributes["textid"].Value, node.Attributes["name"].Value);
-                this.bestManagementModeOrders.Add(value);
-                value = null;
+                this.bestManagementModeOrders.Add(new ParameterValue(node.Attributes["text"].Value, node.Attributes["textid"].Value, node.Attributes["name"].Value));
             }
             foreach (XmlNode node in dataDictionary.SelectNodes("//variables/variable[@name='Recurrent']/values/value"))
             {
@@ -88,9 +82,7 @@ namespace NGSolutionGlobals
                     resString = node.Attributes["text"].Value;
                 }
 
-                ParameterValue value = new ParameterValue(resString, node.Attributes["textid"].Value, node.Attributes["name"].Value);
-                this.recurrentIntervals.Add(value);
-                value = null;
+                this.recurrentIntervals.Add(new ParameterValue(resString, node.Attributes["textid"].Value, node.Attributes["name"].Value));
             }
             foreach (XmlNode node in dataDictionary.SelectNodes("//variables/variable[@name='ManagementProtocol']/values/value"))
             {
@@ -108,9 +100,7 @@ namespace NGSolutionGlobals
                     resString = node.Attributes["text"].Value;
                 }
 
-                ParameterValue value = new ParameterValue(resString, node.Attributes["textid"].Value, node.Attributes["name"].Value);
-                this.managementProtocols.Add(value);
-                value = null;
+                this.managementProtocols.Add(new ParameterValue(resString, node.Attributes["textid"].Value, node.Attributes["name"].Value));
             }
             Int32.TryParse(dataDictionary.SelectSingleNode("//templates/template[@name='rules']").Attributes["maxOccurence"].Value, out this.maxRuleCount);
             Int32.TryParse(dataDictionary.SelectSingleNode("//variables/variable[@name='LogFileSize']/min").InnerText, out this.minLogSize);
