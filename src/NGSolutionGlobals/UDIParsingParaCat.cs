@@ -18,7 +18,7 @@ namespace NGSolutionGlobals
         private bool isUdiRulesPresent;
         private bool isUndecodableRulesPresent;
         private double memory;
-        private int critialPointPercentage = 75;
+        private int criticalPointPercentage = 75;
         private int parsingStandardIndex = -1;
         private double memoryAvailable;
         private double memoryUtilized;
@@ -197,7 +197,7 @@ namespace NGSolutionGlobals
             set
             {
                 memoryUtilizedPercentage = value;
-                IsCriticalPoint = (memoryUtilizedPercentage >= critialPointPercentage);
+                IsCriticalPoint = (memoryUtilizedPercentage >= criticalPointPercentage);
                 MemoryUtilizedPercentageChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -381,8 +381,7 @@ namespace NGSolutionGlobals
                     {
                         foreach (UDIParsingField item in GlobalData.CommonFormats.FieldSeperators)
                         {
-                            UDIParsingField itemClone = item.ShallowCopy();
-                            separatorFieldsClone.Add(itemClone);
+                            separatorFieldsClone.Add(item.ShallowCopy());
                         }
                     }
                 }
@@ -518,8 +517,7 @@ namespace NGSolutionGlobals
             {
                 foreach (UDIParsingField item in udiStandard.DefaultFields)
                 {
-                    UDIParsingField itemClone = item.ShallowCopy();
-                    outputFields.Add(itemClone);
+                    outputFields.Add(item.ShallowCopy());
                 }
             }
             else
@@ -533,8 +531,7 @@ namespace NGSolutionGlobals
 
             foreach (UDIParsingField item in udiStandard.DataSet)
             {
-                UDIParsingField itemClone = item.ShallowCopy();
-                dataFields.Add(itemClone);
+                dataFields.Add(item.ShallowCopy());
             }
 
             ParsingStandardDataFields = dataFields;
