@@ -91,8 +91,7 @@ namespace NGSolutionGlobals
 						{
 							if (dlg.SelectedPath != null)
 							{
-								var FolderSelectedPath = dlg.SelectedPath;
-								return FolderSelectedPath;
+								return dlg.SelectedPath;
 							}
 							else
 							{
@@ -118,8 +117,7 @@ namespace NGSolutionGlobals
 						{
 							if (fbd2.SelectedPath != null)
 							{
-								var FolderSelected = fbd2.SelectedPath;
-								return FolderSelected;
+								return fbd2.SelectedPath;
 							}
 							else
 							{
@@ -485,8 +483,7 @@ namespace NGSolutionGlobals
 						{
 							if (fbd.SelectedPath != null)
 							{
-								var FolderSelectedPath = fbd.SelectedPath;
-								return FolderSelectedPath;
+								return fbd.SelectedPath;
 							}
 							else
 							{
@@ -511,8 +508,7 @@ namespace NGSolutionGlobals
 						{
 							if (fbd2.SelectedPath != null)
 							{
-								var FolderSelectedPath = fbd2.SelectedPath;
-								return FolderSelectedPath;
+								return fbd2.SelectedPath;
 							}
 							else
 							{
@@ -563,35 +559,35 @@ namespace NGSolutionGlobals
 			{
 				var drive = new List<string>();
 				/* Queries the Disk Drive WMI class and retrieves objects whose InterfaceType is USB*/
-				ManagementObjectCollection collection;
+				ManagementObjectCollection usbDisks;
 				using (var query = new ManagementObjectSearcher("SELECT Caption, DeviceID FROM Win32_DiskDrive WHERE InterfaceType='USB'"))
 				{
-					collection = query.Get();
+					usbDisks = query.Get();
 				}
-				/*Iterates through the collection variable containing the list of diskdrive objects matchin InterfaceType=USB*/
-				foreach (var item in collection)
+				/*Iterates through the usbDisks variable containing the list of diskdrive objects matchin InterfaceType=USB*/
+				foreach (var usbDisk in usbDisks)
 				{
 					// This query lists all the partitions found in a disk drive whose InterfaceType is USB
-					ManagementObjectCollection collection1;
-					using (var associatedPartitionQuery = new ManagementObjectSearcher("ASSOCIATORS OF {Win32_DiskDrive.DeviceID='" + item["DeviceID"] + "'} WHERE AssocClass = Win32_DiskDriveToDiskPartition"))
+					ManagementObjectCollection partitions;
+					using (var associatedPartitionQuery = new ManagementObjectSearcher("ASSOCIATORS OF {Win32_DiskDrive.DeviceID='" + usbDisk["DeviceID"] + "'} WHERE AssocClass = Win32_DiskDriveToDiskPartition"))
 					{
-						collection1 = associatedPartitionQuery.Get();
+						partitions = associatedPartitionQuery.Get();
 					}
 					
 					/*For each item in disk drive, query iterates each of them to find the logical diskpartition associated with 
 					 * the physical disk partition
 					 */
-					foreach (var dparPartionMain in collection1)
+					foreach (var partition in partitions)
 					{
-						ManagementObjectCollection collection2;
-						using (var associatedDPLogicalQuery = new ManagementObjectSearcher("ASSOCIATORS OF {Win32_DiskPartition.DeviceID='" + dparPartionMain["DeviceID"] + "'} WHERE AssocClass = Win32_LogicalDiskToPartition"))
+						ManagementObjectCollection logicalDisks;
+						using (var associatedDPLogicalQuery = new ManagementObjectSearcher("ASSOCIATORS OF {Win32_DiskPartition.DeviceID='" + partition["DeviceID"] + "'} WHERE AssocClass = Win32_LogicalDiskToPartition"))
 						{
-							collection2 = associatedDPLogicalQuery.Get();
+							logicalDisks = associatedDPLogicalQuery.Get();
 						}
 						/*Iterate ManagementCollection variables to retrieve the caption property from Win32_LogicalDisk object*/
-						foreach (var dLogical in collection2)
+						foreach (var logicalDisk in logicalDisks)
 						{
-							drive.Add(dLogical["CAPTION"].ToString());
+							drive.Add(logicalDisk["CAPTION"].ToString());
 						}
 					}
 				}

@@ -376,21 +376,21 @@ namespace NGSolutionGlobals
         {
             get
             {
-                string _Key;
+                string imageKey;
                 if (this._FilePaths.ContainsKey(GlobalEnumerations.ScannerPluginFileTypes.IMAGE))
-                    _Key = this.PluginName;
+                    imageKey = this.PluginName;
                 else
-                    _Key = this.Family;
+                    imageKey = this.Family;
 
-                if (NGSolutionGlobals.Images.LocalImageRepository.ContainsKey(_Key))
+                if (NGSolutionGlobals.Images.LocalImageRepository.ContainsKey(imageKey))
                 {
-                    return NGSolutionGlobals.Images.LocalImageRepository[_Key];
+                    return NGSolutionGlobals.Images.LocalImageRepository[imageKey];
                 }
                 else
                 {
-                    string Value = NGSolutionGlobals.Images.GetImage(GlobalEnumerations.NGImageType.SCANNER, _Key);
-                    NGSolutionGlobals.Images.LocalImageRepository[_Key] = Value;
-                    return Value;
+                    string imagePath = NGSolutionGlobals.Images.GetImage(GlobalEnumerations.NGImageType.SCANNER, imageKey);
+                    NGSolutionGlobals.Images.LocalImageRepository[imageKey] = imagePath;
+                    return imagePath;
                 }
             }
             set
@@ -707,25 +707,25 @@ namespace NGSolutionGlobals
         {
             get
             {
-                string t = String.Empty;
+                string typeOrder = String.Empty;
 
                 switch (this._PluginType)
                 {
                     case GlobalEnumerations.NGPluginTypes.STANDARD:
-                        t = "1-";
+                        typeOrder = "1-";
                         break;
                     case GlobalEnumerations.NGPluginTypes.CUSTOM:
-                        t = "2-";
+                        typeOrder = "2-";
                         break;
                     case GlobalEnumerations.NGPluginTypes.BETA:
-                        t = "3-";
+                        typeOrder = "3-";
                         break;
                     case GlobalEnumerations.NGPluginTypes.X_CUSTOM_BETA:
-                        t = "4-";
+                        typeOrder = "4-";
                         break;
                     case GlobalEnumerations.NGPluginTypes.NONE:
                     default:
-                        t = "5-";
+                        typeOrder = "5-";
                         break;
                 }
 
@@ -765,7 +765,7 @@ namespace NGSolutionGlobals
 
                 verNum = 100 - this.FirmwareNameStyleVersion + verNum;               // this is to accommodate in case there are some files follow style 5 or 4. the file shoud come after style 1,2.
 
-                return t + rev + verNum.ToString("00000") + "-" + this.FullNameEx;
+                return typeOrder + rev + verNum.ToString("00000") + "-" + this.FullNameEx;
             }
         }
 
