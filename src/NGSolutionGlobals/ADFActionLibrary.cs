@@ -22,13 +22,13 @@ namespace NGSolutionGlobals
             get { return _ActionList; }
         }
 
-        public void AddADFAction( ADFAction Action, int GroupID, string GroupName, int LanguageID )
+        public void AddADFAction( ADFAction Action, int GroupID, string GroupName, int GroupTextID )
         {
           if(GroupID != 0)
           {
             if(!_ActionsGroups.ContainsKey(GroupID))
             {
-              _ActionsGroups.Add(GroupID, new ADFActionGroup(GroupID, GroupName, LanguageID));
+              _ActionsGroups.Add(GroupID, new ADFActionGroup(GroupID, GroupName, GroupTextID));
             }
             Action.GroupName = GroupName;
             _ActionsGroups[GroupID].ADFActions.Add(Action);

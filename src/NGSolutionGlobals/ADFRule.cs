@@ -111,28 +111,28 @@ namespace NGSolutionGlobals
         /// Edit an action in the Rule.  Memory will check for overruns.
         /// </summary>
         /// <param name="Index"></param>
-        /// <param name="UpdatedRule"></param>
+        /// <param name="UpdatedAction"></param>
         /// <returns></returns>
-        public GlobalEnumerations.ADFReturnCodes EditAction(int Index, ADFAction UpdatedRule)
+        public GlobalEnumerations.ADFReturnCodes EditAction(int Index, ADFAction UpdatedAction)
         {
             if (Index < 0 || this._ADFActions.Count <= Index)
             {
                 return GlobalEnumerations.ADFReturnCodes.UNKNOWN_ERROR;
             }
-            else if (this.GlobalData.ActionLibrary.GetIndexOf(UpdatedRule, 0) < 0)
+            else if (this.GlobalData.ActionLibrary.GetIndexOf(UpdatedAction, 0) < 0)
             {
                 return GlobalEnumerations.ADFReturnCodes.UNKNOWN_ERROR;
             }
 
             ADFAction Action = this._ADFActions[Index];
-            double MemoryChange = UpdatedRule.MemoryUsed - Action.MemoryUsed;
+            double MemoryChange = UpdatedAction.MemoryUsed - Action.MemoryUsed;
 
             if (this.exceedActionMemory(MemoryChange) != GlobalEnumerations.ADFReturnCodes.SUCCESS)
             {
                 return exceedActionMemory(MemoryChange);
             }
 
-            this._ADFActions[Index] = UpdatedRule;
+            this._ADFActions[Index] = UpdatedAction;
             this.ActionMemoryUtilized += MemoryChange;
 
             return GlobalEnumerations.ADFReturnCodes.SUCCESS;

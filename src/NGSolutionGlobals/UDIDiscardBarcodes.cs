@@ -20,13 +20,13 @@ namespace NGSolutionGlobals
         /// <summary>
         /// UDIDiscardBarcodes constructor
         /// </summary>
-        /// <param name="discardBarcodeslinkDefValue">Discard Barcodes Default Value</param>
+        /// <param name="discardBarcodesDefValue">Discard Barcodes Default Value</param>
         /// <param name="discardBarcodesHeader">Discard Barcodes Content Header</param>
         /// <param name="discardBarcodesDesc">Discard Barcodes Content Description </param>
         /// <param name="discardBCodesOptions">Discard Barcodes Options</param>
-        public UDIDiscardBarcodes(int discardBarcodeslinkDefValue, string discardBarcodesHeader, string discardBarcodesDesc, List<UDIOtherSettingsOption> discardBCodesOptions)
+        public UDIDiscardBarcodes(int discardBarcodesDefValue, string discardBarcodesHeader, string discardBarcodesDesc, List<UDIOtherSettingsOption> discardBCodesOptions)
         {            
-            DiscardBarcodesDefaultValue = discardBarcodeslinkDefValue;
+            DiscardBarcodesDefaultValue = discardBarcodesDefValue;
             DiscardBarcodesContentHeading = discardBarcodesHeader;
             DiscardBarcodesContentDescription = discardBarcodesDesc;
             DiscardBarcodesOptions = discardBCodesOptions;
