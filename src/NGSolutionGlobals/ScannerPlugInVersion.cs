@@ -155,7 +155,7 @@ namespace NGSolutionGlobals
         {
             get
             {
-                int protocolInformationResponse = 0;
+                int batchSize = 0;
                 try
                 {
                     foreach (Protocol protocol in _Capabilities[GlobalEnumerations.NGScannerCapabilities.CAP_PROGRAMMING].Protocols)
@@ -170,17 +170,17 @@ namespace NGSolutionGlobals
                                     {
                                         if (attribute.ID == "RSM-BATCH-SIZE")
                                         {
-                                            int.TryParse(attribute.Value, out protocolInformationResponse);
-                                            return protocolInformationResponse;
+                                            int.TryParse(attribute.Value, out batchSize);
+                                            return batchSize;
                                         }
                                     }
 
-                                    return protocolInformationResponse;
+                                    return batchSize;
                                 }
                             }
                         }
                     }
-                    return protocolInformationResponse;
+                    return batchSize;
                 }
                 catch (Exception)
                 {
