@@ -47,10 +47,9 @@ namespace NGSolutionGlobals
 				return null;
 		}
 
-		private static string SaveStagingFile(GlobalEnumerations.StagingStorageType type, string folderpath,
+		private static string SaveStagingFile(GlobalEnumerations.StagingStorageType type, string path,
 				string ext, string filter, string title, int filterindex, Window window)
 		{
-			var path = folderpath;
 			if (System.Environment.OSVersion.Version.Major >= 6 && type == GlobalEnumerations.StagingStorageType.FLASHDRIVE)
 			{
 				if (path != null)
@@ -174,10 +173,10 @@ namespace NGSolutionGlobals
 		public static string SaveStagingConfiguration(GlobalEnumerations.StagingStorageType type, string pckname,
 			string folderpath, string ext, string filter, Window window)
 		{
-			var strError = NGSolutionGlobalsRes.ANewFolder + 
+			var title = NGSolutionGlobalsRes.ANewFolder + 
 				VendorData.Instance.GetVendorText(VendorTextKey.STAGING_FLASH_DRIVE_FOLDER) + 
 				NGSolutionGlobalsRes.WillBeCreatedInTheSe_Message;
-			return SaveStagingFile(type, folderpath, ext, filter, strError, 0, window);
+			return SaveStagingFile(type, folderpath, ext, filter, title, 0, window);
 		}
 
 		/// <summary>
