@@ -671,16 +671,16 @@ namespace NGSolutionGlobals
 
             try
             {
-                Encoding ec = Encoding.GetEncoding(1252);
+                Encoding windows1252 = Encoding.GetEncoding(1252);
                 foreach (char c in inStringCharArray)
                 {
                     if (c > 32)
                     {
-                        var bytec = ec.GetBytes(c.ToString());
-                        var charsc = ec.GetChars(bytec);
-                        foreach (char ch in charsc)
+                        var windows1252Bytes = windows1252.GetBytes(c.ToString());
+                        var windows1252Chars = windows1252.GetChars(windows1252Bytes);
+                        foreach (char ch in windows1252Chars)
                         {
-                            escapedString += ch.ToString();
+                            escapedString += ch;
                         }
                     }
                     else
@@ -695,7 +695,7 @@ namespace NGSolutionGlobals
                 {
                     if (c > 32)
                     {
-                        escapedString += c.ToString();
+                        escapedString += c;
                     }
                     else 
                     {
