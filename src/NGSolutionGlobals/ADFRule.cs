@@ -331,8 +331,7 @@ namespace NGSolutionGlobals
                 return GlobalEnumerations.ADFReturnCodes.TOTAL_MEMORY_EXCEED;
             }
 
-            this.CriteriaMemoryUtilized = this.CriteriaMemoryUtilized + 
-                (MatchString.Length - this._StringToMatch.Length + (this._StringToMatch == "" ? 2.5 : 0));
+            this.CriteriaMemoryUtilized += neededCriteriaMemory;
 
             this._StringToMatch = MatchString;
             this._CheckForTriggerCondition();
