@@ -52,7 +52,7 @@ namespace NGSolutionGlobals
 
                 if (_isFieldEnabled)
                 {
-                    FieldForeGround = new SolidColorBrush(System.Windows.Media.Colors.Black);
+                    FieldForeGround = new SolidColorBrush(Colors.Black);
                 }
                 else
                 {
@@ -63,10 +63,10 @@ namespace NGSolutionGlobals
                 IsFieldEnabledChanged?.Invoke(this, System.EventArgs.Empty);
             }
         }
-        public GlobalEnumerations.FieldAction Action { get; set; }
+        public FieldAction Action { get; set; }
 
 
-        public System.Windows.Media.SolidColorBrush FieldForeGround
+        public SolidColorBrush FieldForeGround
         {
             get { return fieldForeGround; }
             set
@@ -86,7 +86,7 @@ namespace NGSolutionGlobals
 
         public UDIFieldCategories FieldCategory { get; }
 
-        public System.Windows.Visibility ShowCustomLink { get; }
+        public Visibility ShowCustomLink { get; }
         #endregion PUBLIC PROPERTIES
         #endregion PUBLIC
 
