@@ -22,14 +22,14 @@ namespace NGSolutionGlobals
         public void Populate(XmlDocument dataDictionary)
         {
             string resString;
-            string Key = string.Empty;
+            string resourceKey;
 
             foreach (XmlNode node in dataDictionary.SelectNodes("//variables/variable[@name='ExecutionMode']/values/value"))
             {
-                Key = "K_" + node.Attributes["textid"].Value;
+                resourceKey = "K_" + node.Attributes["textid"].Value;
                 try
                 {
-                    resString = Properties.SMSDataDefRes.ResourceManager.GetString(Key);
+                    resString = Properties.SMSDataDefRes.ResourceManager.GetString(resourceKey);
                     if (String.IsNullOrEmpty(resString))
                     {
                         resString = node.Attributes["text"].Value;
@@ -45,10 +45,10 @@ namespace NGSolutionGlobals
 
             foreach (XmlNode node in dataDictionary.SelectNodes("//variables/variable[@name='LogMethod']/values/value"))
             {
-                Key = "K_" + node.Attributes["textid"].Value;
+                resourceKey = "K_" + node.Attributes["textid"].Value;
                 try
                 {
-                    resString = Properties.SMSDataDefRes.ResourceManager.GetString(Key);
+                    resString = Properties.SMSDataDefRes.ResourceManager.GetString(resourceKey);
                     if (String.IsNullOrEmpty(resString))
                     {
                         resString = node.Attributes["text"].Value;
@@ -68,10 +68,10 @@ namespace NGSolutionGlobals
             }
             foreach (XmlNode node in dataDictionary.SelectNodes("//variables/variable[@name='Recurrent']/values/value"))
             {
-                Key = "K_" + node.Attributes["textid"].Value;
+                resourceKey = "K_" + node.Attributes["textid"].Value;
                 try
                 {
-                    resString = Properties.SMSDataDefRes.ResourceManager.GetString(Key);
+                    resString = Properties.SMSDataDefRes.ResourceManager.GetString(resourceKey);
                     if (String.IsNullOrEmpty(resString))
                     {
                         resString = node.Attributes["text"].Value;
@@ -86,10 +86,10 @@ namespace NGSolutionGlobals
             }
             foreach (XmlNode node in dataDictionary.SelectNodes("//variables/variable[@name='ManagementProtocol']/values/value"))
             {
-                Key = "K_" + node.Attributes["textid"].Value;
+                resourceKey = "K_" + node.Attributes["textid"].Value;
                 try
                 {
-                    resString = Properties.SMSDataDefRes.ResourceManager.GetString(Key);
+                    resString = Properties.SMSDataDefRes.ResourceManager.GetString(resourceKey);
                     if (String.IsNullOrEmpty(resString))
                     {
                         resString = node.Attributes["text"].Value;
