@@ -38,7 +38,7 @@ namespace NGSolutionGlobals
 
         private void _GlobalData_MemoryChangedEvent(object sender, EventArgs e)
         {
-            double totalActions = 1;
+            double memoryUtilized = 1;
 
             foreach (int ruleNo in _RuleSets.Keys)
             {
@@ -47,12 +47,12 @@ namespace NGSolutionGlobals
                 {
                     foreach (ADFRule rule in ruleSet.Rules)
                     {
-                        totalActions += rule.RuleMemoryUtilized + (ruleNo == 0 ? 0 : 1); // If ruleNo = 0 then the action separator for rule 0 should not be considered.
+                        memoryUtilized += rule.RuleMemoryUtilized + (ruleNo == 0 ? 0 : 1); // If ruleNo = 0 then the action separator for rule 0 should not be considered.
                     }
                 }
             }
 
-            MemoryUtilized = totalActions;
+            MemoryUtilized = memoryUtilized;
             GlobalData.TotalADFMemoryLeft = MemoryAvailable; // Update globalData instance at shared memory pool.
         }
 
