@@ -429,7 +429,7 @@ namespace NGSolutionGlobals
 
         public override string ToString()
         {
-            return LocaleDictionary.GetLocaleText(_name, _textId); ;
+            return LocaleDictionary.GetLocaleText(_name, _textId);
         }
 
 

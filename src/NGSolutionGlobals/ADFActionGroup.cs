@@ -46,7 +46,7 @@ namespace NGSolutionGlobals
         {
             get
             {
-                return LocaleDictionary.GetLocaleText(_name, _textId); ;
+                return LocaleDictionary.GetLocaleText(_name, _textId);
             }
         }
 
