@@ -18,12 +18,12 @@ namespace NGSolutionGlobals
         /// UDIGlobalSettings Contstructor
         /// </summary>
         public UDIGlobalSettings(UDISessionTimeout sessionTimeout, UDIPrioritizationTime prioritizationTime, UDIFieldFormat fieldFormat, 
-            UDIHyperLinkSettings hyperLinkSelection, UDIDiscardBarcodes discardBarcodes)
+            UDIHyperLinkSettings hyperLinkSetting, UDIDiscardBarcodes discardBarcodes)
         {
             SessionTimeOut = sessionTimeout;
             PrioritizationTime = prioritizationTime;
             FieldFormat = fieldFormat;
-            HyperLinkSetting = hyperLinkSelection;
+            HyperLinkSetting = hyperLinkSetting;
             DiscardBarcodes = discardBarcodes;
         }
         #endregion CONSTRUCTOR
