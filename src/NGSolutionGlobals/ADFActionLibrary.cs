@@ -7,14 +7,14 @@ namespace NGSolutionGlobals
 {
     public class ADFActionLibrary
     {
-        private Dictionary<int, ADFActionGroup> _ActionsGroups = new Dictionary<int, ADFActionGroup>();
+        private Dictionary<int, ADFActionGroup> _ActionGroups = new Dictionary<int, ADFActionGroup>();
         private List<ADFAction> _ActionList = new List<ADFAction>();
 
         // Public Properties
 
         public Dictionary<int, ADFActionGroup> ActionGroups
         {
-            get { return _ActionsGroups; }
+            get { return _ActionGroups; }
         }
 
         public List<ADFAction> ActionListUngrouped
@@ -26,12 +26,12 @@ namespace NGSolutionGlobals
         {
           if(GroupID != 0)
           {
-            if(!_ActionsGroups.ContainsKey(GroupID))
+            if(!_ActionGroups.ContainsKey(GroupID))
             {
-              _ActionsGroups.Add(GroupID, new ADFActionGroup(GroupID, GroupName, GroupTextID));
+              _ActionGroups.Add(GroupID, new ADFActionGroup(GroupID, GroupName, GroupTextID));
             }
             Action.GroupName = GroupName;
-            _ActionsGroups[GroupID].ADFActions.Add(Action);
+            _ActionGroups[GroupID].ADFActions.Add(Action);
           }
           _ActionList.Add(Action);
         }
