@@ -29,7 +29,7 @@ namespace NGSolutionGlobals
         /// <summary>
         /// UDIParsingGlobalData constructor
         /// </summary>
-        /// <param name="versions">UDIVersion</param>
+        /// <param name="versionInfo">UDI version information</param>
         /// <param name="globalSettings">Global UDI Settings</param>
         /// <param name="commonFormats">Common UDI formats</param>
         /// <param name="standards">List of the UDI Standards</param>
@@ -38,10 +38,10 @@ namespace NGSolutionGlobals
         /// <param name="currencyFormattingSupported">Whether currency formatting is supported or not</param>
         /// <param name="dateFormattingSupported">Whether date formatting is supported or not</param>
         /// <param name="dateSeperatorsSupported">Whether date seperator is supported or not</param>
-        public UDIParsingGlobalData(UDIVersion versions, UDIGlobalSettings globalSettings, UDICommonFormats commonFormats, ObservableCollection<UDIStandard> standards, bool dateFormattingSupported,
+        public UDIParsingGlobalData(UDIVersion versionInfo, UDIGlobalSettings globalSettings, UDICommonFormats commonFormats, ObservableCollection<UDIStandard> standards, bool dateFormattingSupported,
                                     bool dateSeperatorsSupported, bool graiFormattingSupported, bool measureFormattingSupported, bool currencyFormattingSupported)
         {
-            UDIVersionInfo = versions;
+            UDIVersionInfo = versionInfo;
             GlobalSettings = globalSettings;
             CommonFormats = commonFormats;
             UDIStandards = standards;
