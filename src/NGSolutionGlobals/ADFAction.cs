@@ -553,7 +553,7 @@ namespace NGSolutionGlobals
                 // add group name before action name
                 if (GroupName.StartsWith(NGSolutionGlobalsRes.Move))
                 {
-                    solutionDisplayName = NGSolutionGlobalsRes.Move + ((char)32) + solutionDisplayName;
+                    solutionDisplayName = NGSolutionGlobalsRes.Move + " " + solutionDisplayName;
                 }
 
                 else if (GroupName.Length < 10)
