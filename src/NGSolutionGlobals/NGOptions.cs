@@ -18,7 +18,7 @@ namespace NGSolutionGlobals
 
 		#endregion Private Variables
 
-		#region Contructors
+		#region Constructors
 
 		/// <summary>
 		/// Default Constructor
@@ -26,7 +26,7 @@ namespace NGSolutionGlobals
 		public NGOptions()
 		{
 		}
-		#endregion Contructors
+		#endregion Constructors
 
 		#region Properties
 

@@ -24,7 +24,7 @@ namespace NGSolutionGlobals
 
         #region CONSTRUCTOR
         /// <summary>
-        /// UDIFieldFormat Contructor
+        /// UDIFieldFormat Constructor
         /// </summary>
         public UDIFieldFormat(bool parenthesisDefValue, string parenthesisHeader, string parenthesisDesc,
                                 bool fieldNumberDefValue, string fieldNumberHeader, string fieldNumberDesc, int decPointDefValue, string decPointHeader, string decPointDesc

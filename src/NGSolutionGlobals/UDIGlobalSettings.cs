@@ -15,7 +15,7 @@ namespace NGSolutionGlobals
 
         #region CONSTRUCTOR
         /// <summary>
-        /// UDIGlobalSettings Contstructor
+        /// UDIGlobalSettings Constructor
         /// </summary>
         public UDIGlobalSettings(UDISessionTimeout sessionTimeout, UDIPrioritizationTime prioritizationTime, UDIFieldFormat fieldFormat, 
             UDIHyperLinkSettings hyperLinkSetting, UDIDiscardBarcodes discardBarcodes)
